@@ -62,19 +62,19 @@ public class FrmMainTests
         Find<TextBox>(form, "txtHeight").Text = height.ToString();
     }
 
-    private static string Run(string program, string arguments)
+    private static byte[] Run(string program, string arguments)
     {
         var info = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
         using (Process process = Process.Start(info))
+        using (var output = new MemoryStream())
         {
-            string output = process.StandardOutput.ReadToEnd();
+            process.StandardOutput.BaseStream.CopyTo(output);
             process.WaitForExit();
-            return output;
+            return output.ToArray();
         }
     }
 
-    private static string Probe(string file) =>
-        Run("ffprobe", $"-v error -show_entries stream=codec_name,width,height,channels:format=format_name,duration -of default=nw=1 \"{file}\"");
+    private static string Probe(string file) => System.Text.Encoding.UTF8.GetString(Run("ffprobe", $"-v error -show_entries stream=codec_name,width,height,channels:format=format_name,duration -of default=nw=1 \"{file}\""));
 
     private static string RecordedFile(Form form) => Text(form, "txtFileName").Replace('\\', '/');
 
@@ -192,18 +192,7 @@ public class FrmMainTests
                 Assert.Contains("codec_name=mpeg4\nwidth=161\nheight=121", probe);
                 Assert.Contains("codec_name=mp3\nchannels=2", probe);
                 // the red UNREGISTERED mark, drawn in the bottom corner, is at the top once the frame is turned upside down
-                byte[] rgb;
-                using (var frame = new MemoryStream())
-                {
-                    var info = new ProcessStartInfo("ffmpeg", $"-v error -i \"{file}\" -frames:v 1 -f rawvideo -pix_fmt rgb24 -")
-                    { UseShellExecute = false, RedirectStandardOutput = true };
-                    using (Process ffmpeg = Process.Start(info))
-                    {
-                        ffmpeg.StandardOutput.BaseStream.CopyTo(frame);
-                        ffmpeg.WaitForExit();
-                    }
-                    rgb = frame.ToArray();
-                }
+                byte[] rgb = Run("ffmpeg", $"-v error -i \"{file}\" -frames:v 1 -f rawvideo -pix_fmt rgb24 -");
                 Func<int, bool> red = pixel => rgb[pixel * 3] > 150 && rgb[pixel * 3 + 1] < 90 && rgb[pixel * 3 + 2] < 90;
                 int half = 161 * 121 / 2;
                 Assert.Contains(Enumerable.Range(0, half), pixel => red(pixel));
