@@ -8,7 +8,21 @@ namespace CSScreenRecorderExampleVB
         [STAThread]
         static void Main()
         {
-            Application.Run(new frmMain());
+            var form = new frmMain();
+            // Under Mono, the loop of Application.Run(form) doesn't end when the window closes while a recording pumps
+            // messages: this loop ends once the window has closed and the loop is idle again.
+            EventHandler idle = null;
+            idle = (sender, e) =>
+            {
+                if (form.IsDisposed)
+                {
+                    Application.Idle -= idle;
+                    Application.ExitThread();
+                }
+            };
+            Application.Idle += idle;
+            form.Show();
+            Application.Run();
         }
     }
 }

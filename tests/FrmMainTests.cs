@@ -25,7 +25,7 @@ public class FrmMainTests
     private static void Click(Form form, string name) => Find<Button>(form, name).PerformClick();
 
     // Runs the action once, from the message loop that is pumping when the time comes.
-    private static void After(int milliseconds, Action action)
+    private static Timer After(int milliseconds, Action action)
     {
         var timer = new Timer { Interval = milliseconds };
         timer.Tick += (sender, e) =>
@@ -34,7 +34,17 @@ public class FrmMainTests
             action();
         };
         timer.Start();
+        return timer;
     }
+
+    // Fails a test that is still pumping messages when the time comes, a recording or the program's loop that the window
+    // can no longer end, instead of letting it hang: the encoders are killed and the exception unwinds the loops.
+    private static Timer Watchdog(int milliseconds) => After(milliseconds, () =>
+    {
+        foreach (Process encoder in Process.GetProcessesByName("ffmpeg"))
+            encoder.Kill();
+        throw new TimeoutException("still pumping messages");
+    });
 
     private static void Pump(int milliseconds)
     {
@@ -235,13 +245,21 @@ public class FrmMainTests
     }
 
     [Fact]
-    public void ClosingTheWindowStopsTheRecordingAndCompletesTheFile()
+    public void ClosingTheWindowStopsTheRecordingCompletesTheFileAndEndsTheProgram()
     {
-        frmMain form = ShowForm();
-        SetArea(form, 0, 0, 64, 48);
-        TextBox log = Find<TextBox>(form, "txtLog"), fileName = Find<TextBox>(form, "txtFileName");
-        After(1000, form.Close);
-        Click(form, "cmdRecord");
+        frmMain form = null;
+        TextBox log = null, fileName = null;
+        After(300, () =>
+        {
+            form = Application.OpenForms.OfType<frmMain>().Single();
+            SetArea(form, 0, 0, 64, 48);
+            log = Find<TextBox>(form, "txtLog");
+            fileName = Find<TextBox>(form, "txtFileName");
+            After(1000, () => form.BeginInvoke(new Action(form.Close)));  // as a user closes it: by a message the loop dispatches
+            Click(form, "cmdRecord");
+        });
+        using (Watchdog(6000))
+            typeof(frmMain).Assembly.EntryPoint.Invoke(null, null);  // Program.Main, which returns when the program ends
 
         string file = fileName.Text.Replace('\\', '/');
         try
