@@ -132,6 +132,8 @@ namespace CSScreenRecorderExampleVB
         [Obsolete]
         private void cmdRecord_Click(object sender, EventArgs e)
         {
+            if (ScreenRecorder != null && ScreenRecorder.RecordingState != CSScreenRecorder.ScreenRecorder.RecordingScreenState.Stopped)
+                return;
             using (ScreenRecorder = new CSScreenRecorder.ScreenRecorder("UserName", "RegKey"))
             {
                 ScreenRecorder.RecordScreenHeight = int.Parse(txtHeight.Text);
@@ -181,6 +183,7 @@ namespace CSScreenRecorderExampleVB
                 ScreenRecorder.OnPreview += (objScreenRecorder, bmp) =>
                 {
                     Bitmap newBitmap = new Bitmap((Image)bmp);
+                    picPreview.Image?.Dispose();
                     picPreview.Image = (Image)newBitmap;
                 };
                 ScreenRecorder.OnError += (objScreenRecorder, ErrorMessage, ErrorNumber) =>
@@ -195,17 +198,17 @@ namespace CSScreenRecorderExampleVB
 
         private void cmdStopRec_Click(object sender, EventArgs e)
         {
-            ScreenRecorder.Stop();
+            ScreenRecorder?.Stop();
         }
 
         private void cmdPauseIn_Click(object sender, EventArgs e)
         {
-            ScreenRecorder.Pause();
+            ScreenRecorder?.Pause();
         }
 
         private void cmdUnPauseIn_Click(object sender, EventArgs e)
         {
-            ScreenRecorder.UnPause();
+            ScreenRecorder?.UnPause();
         }
         private void cmdOrderLicense_Click(object sender, EventArgs e)
         {
@@ -231,7 +234,7 @@ namespace CSScreenRecorderExampleVB
         }
         private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (ScreenRecorder != null && ScreenRecorder.RecordingState == CSScreenRecorder.ScreenRecorder.RecordingScreenState.Recording)
+            if (ScreenRecorder != null && ScreenRecorder.RecordingState != CSScreenRecorder.ScreenRecorder.RecordingScreenState.Stopped)
                 ScreenRecorder.Stop();
         }
 

@@ -189,14 +189,20 @@ public class FrmMainTests
             SetArea(form, 0, 0, 161, 121);
             Find<ComboBox>(form, "cboVideoCodecs").SelectedIndex = 2;
             Find<ComboBox>(form, "cboRotate").SelectedItem = "RotateNoneFlipY";
+            var preview = Find<PictureBox>(form, "picPreview");
+            System.Drawing.Image earlierPreview = null;
+            After(700, () => earlierPreview = preview.Image);
+            After(1000, () => Click(form, "cmdRecord"));  // while recording: ignored
             After(1500, () => Click(form, "cmdStopRec"));
-            Click(form, "cmdRecord");
+            using (Watchdog(4000))
+                Click(form, "cmdRecord");
 
             string file = RecordedFile(form);
             try
             {
                 Assert.Matches(":Start record\r\n.*:Stop record\r\n$", Text(form, "txtLog"));
-                Assert.NotNull(Find<PictureBox>(form, "picPreview").Image);
+                Assert.NotNull(preview.Image);
+                Assert.Throws<ArgumentException>(() => earlierPreview.Width);  // released once the next preview came
                 string probe = Probe(file);
                 Assert.Contains("format_name=avi", probe);
                 Assert.Contains("codec_name=mpeg4\nwidth=161\nheight=121", probe);
@@ -223,6 +229,9 @@ public class FrmMainTests
             SetArea(form, 0, 0, 64, 48);
             Find<ComboBox>(form, "cboAudioFormat").SelectedItem = "WAV";
             Find<ComboBox>(form, "cboBits").SelectedItem = "8";
+            Click(form, "cmdStopRec");  // before any recording: nothing to do
+            Click(form, "cmdPauseIn");
+            Click(form, "cmdUnPauseIn");
             After(1000, () => Click(form, "cmdPauseIn"));
             After(3000, () => Click(form, "cmdUnPauseIn"));
             After(4000, () => Click(form, "cmdStopRec"));
@@ -244,8 +253,10 @@ public class FrmMainTests
         }
     }
 
-    [Fact]
-    public void ClosingTheWindowStopsTheRecordingCompletesTheFileAndEndsTheProgram()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void ClosingTheWindowStopsTheRecordingCompletesTheFileAndEndsTheProgram(bool paused)
     {
         frmMain form = null;
         TextBox log = null, fileName = null;
@@ -255,6 +266,8 @@ public class FrmMainTests
             SetArea(form, 0, 0, 64, 48);
             log = Find<TextBox>(form, "txtLog");
             fileName = Find<TextBox>(form, "txtFileName");
+            if (paused)
+                After(500, () => Click(form, "cmdPauseIn"));
             After(1000, () => form.BeginInvoke(new Action(form.Close)));  // as a user closes it: by a message the loop dispatches
             Click(form, "cmdRecord");
         });
