@@ -153,11 +153,11 @@ namespace CSScreenRecorderExampleVB
                 ScreenRecorder.AudioFormat = (CSScreenAudioRecorder.Format)Conversions.ToInteger(Enum.Parse(typeof(CSScreenAudioRecorder.Format), cboAudioFormat.Text));
                 ScreenRecorder.AudioBitrate = (CSScreenAudioRecorder.Bitrate)Conversions.ToInteger(Enum.Parse(typeof(CSScreenAudioRecorder.Bitrate), cboBitrate.Text));
                 ScreenRecorder.TrackMouse = chkTrackMouse.Checked;
-                ScreenRecorder.Rotate = RotateStyle.RotateNoneFlipNone;
+                ScreenRecorder.Rotate = RotateFlipType.RotateNoneFlipNone;
                 if (Equals(cboRotate.Text, "RotateNoneFlipXY"))
-                    ScreenRecorder.Rotate = RotateStyle.RotateNoneFlipXY;
+                    ScreenRecorder.Rotate = RotateFlipType.RotateNoneFlipXY;
                 if (Equals(cboRotate.Text, "RotateNoneFlipY"))
-                    ScreenRecorder.Rotate = RotateStyle.RotateNoneFlipY;
+                    ScreenRecorder.Rotate = RotateFlipType.RotateNoneFlipY;
                 ScreenRecorder.WatermarkFont = new Font(new Font("Arial", 32), FontStyle.Underline);
                 ScreenRecorder.WatermarkText = txtWatermarkText.Text;
                 ScreenRecorder.OnStartRecord += o =>

@@ -18,13 +18,6 @@ using CSScreenAudioRecorder;
 
 namespace CSScreenRecorder
 {
-    public enum RotateStyle
-    {
-        RotateNoneFlipNone = RotateFlipType.RotateNoneFlipNone,
-        RotateNoneFlipXY = RotateFlipType.RotateNoneFlipXY,
-        RotateNoneFlipY = RotateFlipType.RotateNoneFlipY
-    }
-
     public partial class ScreenRecorder : IDisposable
     {
         public class Codecs
@@ -82,7 +75,7 @@ namespace CSScreenRecorder
         public Format AudioFormat { get; set; }
         public Bitrate AudioBitrate { get; set; }
         public bool TrackMouse { get; set; }
-        public RotateStyle Rotate { get; set; }
+        public RotateFlipType Rotate { get; set; }
         public Font WatermarkFont { get; set; }
         public string WatermarkText { get; set; }
         public string FileName { get; set; }
@@ -262,7 +255,7 @@ namespace CSScreenRecorder
             using (frame)
             {
                 var turned = (Bitmap)frame.Clone();
-                turned.RotateFlip((RotateFlipType)Rotate);
+                turned.RotateFlip(Rotate);
                 return turned;
             }
         }
