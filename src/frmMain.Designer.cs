@@ -106,7 +106,7 @@ namespace CSScreenRecorderExampleVB
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            ActiveWindow Rectangle = new ActiveWindow();
+            Rectangle Rectangle = new Rectangle();
             Rectangle = ScreenRecorder.GetActiveWindow();
             txtTop.Text = Conversions.ToString(Rectangle.Top);
             txtLeft.Text = Conversions.ToString(Rectangle.Left);

@@ -1,18 +1,11 @@
 // Part of the stand-in for the screen-recording library (see README.md): the area of the top-level window that
 // has the keyboard focus, found through X11. Where focus follows the pointer, it is the window under the pointer.
 using System;
+using System.Drawing;
 using System.Runtime.InteropServices;
 
 namespace CSScreenRecorder
 {
-    public class ActiveWindow
-    {
-        public int Top { get; set; }
-        public int Left { get; set; }
-        public int Width { get; set; }
-        public int Height { get; set; }
-    }
-
     public partial class ScreenRecorder
     {
         private const string X11 = "libX11.so.6";
@@ -28,7 +21,7 @@ namespace CSScreenRecorder
         [DllImport(X11)] private static extern int XGetGeometry(IntPtr display, IntPtr drawable, out IntPtr root, out int x, out int y, out uint width, out uint height, out uint border, out uint depth);
         [DllImport(X11)] private static extern bool XTranslateCoordinates(IntPtr display, IntPtr source, IntPtr destination, int x, int y, out int destinationX, out int destinationY, out IntPtr child);
 
-        public static ActiveWindow GetActiveWindow()
+        public static Rectangle GetActiveWindow()
         {
             IntPtr display = XOpenDisplay(IntPtr.Zero);
             try
@@ -43,7 +36,7 @@ namespace CSScreenRecorder
                     window = root;
                 XGetGeometry(display, window, out _, out _, out _, out uint width, out uint height, out _, out _);
                 XTranslateCoordinates(display, window, root, 0, 0, out int left, out int top, out _);
-                return new ActiveWindow { Top = top, Left = left, Width = (int)width, Height = (int)height };
+                return new Rectangle(left, top, (int)width, (int)height);
             }
             finally
             {
