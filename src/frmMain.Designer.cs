@@ -35,15 +35,10 @@ namespace CSScreenRecorderExampleVB
             cboRotate.Items.Add("RotateNoneFlipXY");
             cboRotate.Items.Add("RotateNoneFlipY");
             cboRotate.SelectedIndex = 0;
-            PropertyInfo[] Properties = typeof(Color).GetProperties();
-            int Index = 0;
-            PropertyInfo Property;
-            while (Index < Properties.Length)
+            foreach (PropertyInfo Property in typeof(Color).GetProperties())
             {
-                Property = Properties[Index];
                 if (Equals(Property.PropertyType.FullName, "System.Drawing.Color"))
                     cboSpinningToolColor.Items.Add(Property.Name);
-                Index = checked(Index + 1);
             }
 
             cboSpinningToolColor.Text = "Red";
@@ -79,7 +74,6 @@ namespace CSScreenRecorderExampleVB
 
         private void btnSpinningTool_Click(object sender, EventArgs e)
         {
-            SpinningSelection objSpinningSelection = new SpinningSelection();
             using (CSScreenRecorder.ScreenRecorder objScreenRecorder = new CSScreenRecorder.ScreenRecorder("UserName", "RegKey"))
             {
                 objScreenRecorder.SpinningToolColor = Color.FromName(cboSpinningToolColor.SelectedItem.ToString());
@@ -100,14 +94,13 @@ namespace CSScreenRecorderExampleVB
                         txtLog.Text = txtLog.Text + Conversions.ToString(DateTime.Now) + ":Spinner tool selected - " + Conversions.ToString(Top) + " " + Conversions.ToString(Left) + " " + Conversions.ToString(Width) + " " + Conversions.ToString(Height) + "\r\n";
                     }
                 };
-                objSpinningSelection = objScreenRecorder.SpinningTool();
+                objScreenRecorder.SpinningTool();
             }
         }
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            Rectangle Rectangle = new Rectangle();
-            Rectangle = ScreenRecorder.GetActiveWindow();
+            Rectangle Rectangle = ScreenRecorder.GetActiveWindow();
             txtTop.Text = Conversions.ToString(Rectangle.Top);
             txtLeft.Text = Conversions.ToString(Rectangle.Left);
             txtWidth.Text = Conversions.ToString(Rectangle.Width);
@@ -146,12 +139,12 @@ namespace CSScreenRecorderExampleVB
                 ScreenRecorder.VideoCodecIndex = cboVideoCodecs.SelectedIndex;
                 ScreenRecorder.AudioRecorder = chkRecordAudio.Checked;
                 ScreenRecorder.AudioDeviceIndex = cboAudioSource.SelectedIndex;
-                ScreenRecorder.AudioMode = (CSScreenAudioRecorder.Mode)Conversions.ToInteger(Enum.Parse(typeof(CSScreenAudioRecorder.Mode), cboRecorderMode.Text));
-                ScreenRecorder.AudioSamplerate = (CSScreenAudioRecorder.Samplerate)Conversions.ToInteger(Enum.Parse(typeof(CSScreenAudioRecorder.Samplerate), cboSamplerate.Text));
-                ScreenRecorder.AudioBits = (CSScreenAudioRecorder.Bits)Conversions.ToInteger(Enum.Parse(typeof(CSScreenAudioRecorder.Bits), cboBits.Text));
-                ScreenRecorder.AudioChannels = (CSScreenAudioRecorder.Channels)Conversions.ToInteger(Enum.Parse(typeof(CSScreenAudioRecorder.Channels), cboChannels.Text));
-                ScreenRecorder.AudioFormat = (CSScreenAudioRecorder.Format)Conversions.ToInteger(Enum.Parse(typeof(CSScreenAudioRecorder.Format), cboAudioFormat.Text));
-                ScreenRecorder.AudioBitrate = (CSScreenAudioRecorder.Bitrate)Conversions.ToInteger(Enum.Parse(typeof(CSScreenAudioRecorder.Bitrate), cboBitrate.Text));
+                ScreenRecorder.AudioMode = (CSScreenAudioRecorder.Mode)Enum.Parse(typeof(CSScreenAudioRecorder.Mode), cboRecorderMode.Text);
+                ScreenRecorder.AudioSamplerate = (CSScreenAudioRecorder.Samplerate)Enum.Parse(typeof(CSScreenAudioRecorder.Samplerate), cboSamplerate.Text);
+                ScreenRecorder.AudioBits = (CSScreenAudioRecorder.Bits)Enum.Parse(typeof(CSScreenAudioRecorder.Bits), cboBits.Text);
+                ScreenRecorder.AudioChannels = (CSScreenAudioRecorder.Channels)Enum.Parse(typeof(CSScreenAudioRecorder.Channels), cboChannels.Text);
+                ScreenRecorder.AudioFormat = (CSScreenAudioRecorder.Format)Enum.Parse(typeof(CSScreenAudioRecorder.Format), cboAudioFormat.Text);
+                ScreenRecorder.AudioBitrate = (CSScreenAudioRecorder.Bitrate)Enum.Parse(typeof(CSScreenAudioRecorder.Bitrate), cboBitrate.Text);
                 ScreenRecorder.TrackMouse = chkTrackMouse.Checked;
                 ScreenRecorder.Rotate = RotateFlipType.RotateNoneFlipNone;
                 if (Equals(cboRotate.Text, "RotateNoneFlipXY"))
@@ -182,9 +175,9 @@ namespace CSScreenRecorderExampleVB
                 ScreenRecorder.OnStopRecord += (objScreenRecorder) => { };
                 ScreenRecorder.OnPreview += (objScreenRecorder, bmp) =>
                 {
-                    Bitmap newBitmap = new Bitmap((Image)bmp);
+                    Bitmap newBitmap = new Bitmap(bmp);
                     picPreview.Image?.Dispose();
-                    picPreview.Image = (Image)newBitmap;
+                    picPreview.Image = newBitmap;
                 };
                 ScreenRecorder.OnError += (objScreenRecorder, ErrorMessage, ErrorNumber) =>
                 {
@@ -219,7 +212,7 @@ namespace CSScreenRecorderExampleVB
         {
             using (CSScreenRecorder.ScreenRecorder objScreenRecorder = new CSScreenRecorder.ScreenRecorder("UserName", "RegKey"))
             {
-                Mode Mode = (Mode)Conversions.ToInteger(Enum.Parse(typeof(Mode), cboRecorderMode.Text));
+                Mode Mode = (Mode)Enum.Parse(typeof(Mode), cboRecorderMode.Text);
                 cboAudioSource.DataSource = objScreenRecorder.GetDevices(Mode);
                 int Index = objScreenRecorder.GetDeviceDefaultIndex(Mode);
                 if (Index != -1)
