@@ -122,7 +122,6 @@ namespace CSScreenRecorderExampleVB
 
         }
 
-        [Obsolete]
         private void cmdRecord_Click(object sender, EventArgs e)
         {
             if (ScreenRecorder != null && ScreenRecorder.RecordingState != CSScreenRecorder.ScreenRecorder.RecordingScreenState.Stopped)
