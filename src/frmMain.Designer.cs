@@ -257,11 +257,11 @@ namespace CSScreenRecorderExampleVB
             this.cboVideoCodecs = new System.Windows.Forms.ComboBox();
             this.lblCodecs = new System.Windows.Forms.Label();
             this.tabRecordToAudio = new System.Windows.Forms.TabPage();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.grpRecordToAudio = new System.Windows.Forms.GroupBox();
             this.lblDestinationFormat = new System.Windows.Forms.Label();
             this.cboAudioFormat = new System.Windows.Forms.ComboBox();
             this.cboChannels = new System.Windows.Forms.ComboBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblChannels = new System.Windows.Forms.Label();
             this.lblBits = new System.Windows.Forms.Label();
             this.cboBits = new System.Windows.Forms.ComboBox();
             this.lblSamplerate = new System.Windows.Forms.Label();
@@ -312,7 +312,7 @@ namespace CSScreenRecorderExampleVB
             this.grpRecordToVideo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)this.trcVideoEncoderQuality).BeginInit();
             this.tabRecordToAudio.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.grpRecordToAudio.SuspendLayout();
             this.grpAdditional.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)this.picPreview).BeginInit();
             this.grpScreenSelection.SuspendLayout();
@@ -402,7 +402,7 @@ namespace CSScreenRecorderExampleVB
             // 
             // tabRecordToAudio
             // 
-            this.tabRecordToAudio.Controls.Add(this.groupBox1);
+            this.tabRecordToAudio.Controls.Add(this.grpRecordToAudio);
             this.tabRecordToAudio.Location = new Point(4, 22);
             this.tabRecordToAudio.Name = "tabRecordToAudio";
             this.tabRecordToAudio.Size = new Size(418, 308);
@@ -410,28 +410,28 @@ namespace CSScreenRecorderExampleVB
             this.tabRecordToAudio.Text = "Audio";
             this.tabRecordToAudio.UseVisualStyleBackColor = true;
             // 
-            // groupBox1
+            // grpRecordToAudio
             // 
-            this.groupBox1.Controls.Add(this.lblDestinationFormat);
-            this.groupBox1.Controls.Add(this.cboAudioFormat);
-            this.groupBox1.Controls.Add(this.cboChannels);
-            this.groupBox1.Controls.Add(this.label1);
-            this.groupBox1.Controls.Add(this.lblBits);
-            this.groupBox1.Controls.Add(this.cboBits);
-            this.groupBox1.Controls.Add(this.lblSamplerate);
-            this.groupBox1.Controls.Add(this.cboSamplerate);
-            this.groupBox1.Controls.Add(this.lblBitrate);
-            this.groupBox1.Controls.Add(this.cboBitrate);
-            this.groupBox1.Controls.Add(this.lblRecorderMode);
-            this.groupBox1.Controls.Add(this.chkRecordAudio);
-            this.groupBox1.Controls.Add(this.cboRecorderMode);
-            this.groupBox1.Controls.Add(this.lblAudioSource);
-            this.groupBox1.Controls.Add(this.cboAudioSource);
-            this.groupBox1.Location = new Point(2, 3);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new Size(413, 270);
-            this.groupBox1.TabIndex = 1;
-            this.groupBox1.TabStop = false;
+            this.grpRecordToAudio.Controls.Add(this.lblDestinationFormat);
+            this.grpRecordToAudio.Controls.Add(this.cboAudioFormat);
+            this.grpRecordToAudio.Controls.Add(this.cboChannels);
+            this.grpRecordToAudio.Controls.Add(this.lblChannels);
+            this.grpRecordToAudio.Controls.Add(this.lblBits);
+            this.grpRecordToAudio.Controls.Add(this.cboBits);
+            this.grpRecordToAudio.Controls.Add(this.lblSamplerate);
+            this.grpRecordToAudio.Controls.Add(this.cboSamplerate);
+            this.grpRecordToAudio.Controls.Add(this.lblBitrate);
+            this.grpRecordToAudio.Controls.Add(this.cboBitrate);
+            this.grpRecordToAudio.Controls.Add(this.lblRecorderMode);
+            this.grpRecordToAudio.Controls.Add(this.chkRecordAudio);
+            this.grpRecordToAudio.Controls.Add(this.cboRecorderMode);
+            this.grpRecordToAudio.Controls.Add(this.lblAudioSource);
+            this.grpRecordToAudio.Controls.Add(this.cboAudioSource);
+            this.grpRecordToAudio.Location = new Point(2, 3);
+            this.grpRecordToAudio.Name = "grpRecordToAudio";
+            this.grpRecordToAudio.Size = new Size(413, 270);
+            this.grpRecordToAudio.TabIndex = 1;
+            this.grpRecordToAudio.TabStop = false;
             // 
             // lblDestinationFormat
             // 
@@ -460,14 +460,14 @@ namespace CSScreenRecorderExampleVB
             this.cboChannels.Size = new Size(91, 21);
             this.cboChannels.TabIndex = 117;
             // 
-            // label1
+            // lblChannels
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new Point(205, 207);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(51, 13);
-            this.label1.TabIndex = 116;
-            this.label1.Text = "Channels";
+            this.lblChannels.AutoSize = true;
+            this.lblChannels.Location = new Point(205, 207);
+            this.lblChannels.Name = "lblChannels";
+            this.lblChannels.Size = new Size(51, 13);
+            this.lblChannels.TabIndex = 116;
+            this.lblChannels.Text = "Channels";
             // 
             // lblBits
             // 
@@ -941,8 +941,8 @@ namespace CSScreenRecorderExampleVB
             this.grpRecordToVideo.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)this.trcVideoEncoderQuality).EndInit();
             this.tabRecordToAudio.ResumeLayout(false);
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.grpRecordToAudio.ResumeLayout(false);
+            this.grpRecordToAudio.PerformLayout();
             this.grpAdditional.ResumeLayout(false);
             this.grpAdditional.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)this.picPreview).EndInit();
@@ -1736,19 +1736,19 @@ namespace CSScreenRecorderExampleVB
             }
         }
 
-        private GroupBox _groupBox1;
+        private GroupBox _grpRecordToAudio;
 
-        private GroupBox groupBox1
+        private GroupBox grpRecordToAudio
         {
             get
             {
-                return _groupBox1;
+                return _grpRecordToAudio;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                _groupBox1 = value;
+                _grpRecordToAudio = value;
             }
         }
 
@@ -1800,19 +1800,19 @@ namespace CSScreenRecorderExampleVB
             }
         }
 
-        private Label _label1;
+        private Label _lblChannels;
 
-        private Label label1
+        private Label lblChannels
         {
             get
             {
-                return _label1;
+                return _lblChannels;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                _label1 = value;
+                _lblChannels = value;
             }
         }
 
