@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -9,7 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using CSScreenRecorder;
 using CSScreenAudioRecorder;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace CSScreenRecorderExampleVB
@@ -37,7 +35,7 @@ namespace CSScreenRecorderExampleVB
             cboRotate.SelectedIndex = 0;
             foreach (PropertyInfo Property in typeof(Color).GetProperties())
             {
-                if (Equals(Property.PropertyType.FullName, "System.Drawing.Color"))
+                if (Property.PropertyType.FullName == "System.Drawing.Color")
                     cboSpinningToolColor.Items.Add(Property.Name);
             }
 
@@ -146,9 +144,9 @@ namespace CSScreenRecorderExampleVB
                 ScreenRecorder.AudioBitrate = (CSScreenAudioRecorder.Bitrate)Enum.Parse(typeof(CSScreenAudioRecorder.Bitrate), cboBitrate.Text);
                 ScreenRecorder.TrackMouse = chkTrackMouse.Checked;
                 ScreenRecorder.Rotate = RotateFlipType.RotateNoneFlipNone;
-                if (Equals(cboRotate.Text, "RotateNoneFlipXY"))
+                if (cboRotate.Text == "RotateNoneFlipXY")
                     ScreenRecorder.Rotate = RotateFlipType.RotateNoneFlipXY;
-                if (Equals(cboRotate.Text, "RotateNoneFlipY"))
+                if (cboRotate.Text == "RotateNoneFlipY")
                     ScreenRecorder.Rotate = RotateFlipType.RotateNoneFlipY;
                 ScreenRecorder.WatermarkFont = new Font(new Font("Arial", 32), FontStyle.Underline);
                 ScreenRecorder.WatermarkText = txtWatermarkText.Text;
