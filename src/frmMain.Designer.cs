@@ -962,18 +962,18 @@ namespace CSScreenRecorderExampleVB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = cmdOrderLicense_Click;
+                EventHandler handler = cmdOrderLicense_Click;
                 var obj = _cmdOrderLicense;
                 if (obj != null)
                 {
-                    obj.Click -= value1;
+                    obj.Click -= handler;
                 }
 
                 _cmdOrderLicense = value;
                 obj = _cmdOrderLicense;
                 if (obj != null)
                 {
-                    obj.Click += value1;
+                    obj.Click += handler;
                 }
             }
         }
@@ -1118,18 +1118,18 @@ namespace CSScreenRecorderExampleVB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = timer1_Tick;
+                EventHandler handler = timer1_Tick;
                 var obj = _timer1;
                 if (obj != null)
                 {
-                    obj.Tick -= value1;
+                    obj.Tick -= handler;
                 }
 
                 _timer1 = value;
                 obj = _timer1;
                 if (obj != null)
                 {
-                    obj.Tick += value1;
+                    obj.Tick += handler;
                 }
             }
         }
@@ -1322,18 +1322,18 @@ namespace CSScreenRecorderExampleVB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = cmdUnPauseIn_Click;
+                EventHandler handler = cmdUnPauseIn_Click;
                 var obj = _cmdUnPauseIn;
                 if (obj != null)
                 {
-                    obj.Click -= value1;
+                    obj.Click -= handler;
                 }
 
                 _cmdUnPauseIn = value;
                 obj = _cmdUnPauseIn;
                 if (obj != null)
                 {
-                    obj.Click += value1;
+                    obj.Click += handler;
                 }
             }
         }
@@ -1350,18 +1350,18 @@ namespace CSScreenRecorderExampleVB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = cmdPauseIn_Click;
+                EventHandler handler = cmdPauseIn_Click;
                 var obj = _cmdPauseIn;
                 if (obj != null)
                 {
-                    obj.Click -= value1;
+                    obj.Click -= handler;
                 }
 
                 _cmdPauseIn = value;
                 obj = _cmdPauseIn;
                 if (obj != null)
                 {
-                    obj.Click += value1;
+                    obj.Click += handler;
                 }
             }
         }
@@ -1378,18 +1378,18 @@ namespace CSScreenRecorderExampleVB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = cmdRecord_Click;
+                EventHandler handler = cmdRecord_Click;
                 var obj = _cmdRecord;
                 if (obj != null)
                 {
-                    obj.Click -= value1;
+                    obj.Click -= handler;
                 }
 
                 _cmdRecord = value;
                 obj = _cmdRecord;
                 if (obj != null)
                 {
-                    obj.Click += value1;
+                    obj.Click += handler;
                 }
             }
         }
@@ -1406,18 +1406,18 @@ namespace CSScreenRecorderExampleVB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = cmdStopRec_Click;
+                EventHandler handler = cmdStopRec_Click;
                 var obj = _cmdStopRec;
                 if (obj != null)
                 {
-                    obj.Click -= value1;
+                    obj.Click -= handler;
                 }
 
                 _cmdStopRec = value;
                 obj = _cmdStopRec;
                 if (obj != null)
                 {
-                    obj.Click += value1;
+                    obj.Click += handler;
                 }
             }
         }
@@ -1450,18 +1450,18 @@ namespace CSScreenRecorderExampleVB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = btnActiveWindow_Click;
+                EventHandler handler = btnActiveWindow_Click;
                 var obj = _btnActiveWindow;
                 if (obj != null)
                 {
-                    obj.Click -= value1;
+                    obj.Click -= handler;
                 }
 
                 _btnActiveWindow = value;
                 obj = _btnActiveWindow;
                 if (obj != null)
                 {
-                    obj.Click += value1;
+                    obj.Click += handler;
                 }
             }
         }
@@ -1638,18 +1638,18 @@ namespace CSScreenRecorderExampleVB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = btnSpinningTool_Click;
+                EventHandler handler = btnSpinningTool_Click;
                 var obj = _btnSpinningTool;
                 if (obj != null)
                 {
-                    obj.Click -= value1;
+                    obj.Click -= handler;
                 }
 
                 _btnSpinningTool = value;
                 obj = _btnSpinningTool;
                 if (obj != null)
                 {
-                    obj.Click += value1;
+                    obj.Click += handler;
                 }
             }
         }
@@ -1954,18 +1954,18 @@ namespace CSScreenRecorderExampleVB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = cboRecorderMode_SelectedIndexChanged;
+                EventHandler handler = cboRecorderMode_SelectedIndexChanged;
                 var obj = _cboRecorderMode;
                 if (obj != null)
                 {
-                    obj.SelectedIndexChanged -= value1;
+                    obj.SelectedIndexChanged -= handler;
                 }
 
                 _cboRecorderMode = value;
                 obj = _cboRecorderMode;
                 if (obj != null)
                 {
-                    obj.SelectedIndexChanged += value1;
+                    obj.SelectedIndexChanged += handler;
                 }
             }
         }
